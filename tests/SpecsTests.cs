@@ -62,4 +62,10 @@ public class SpecsTests
 		Assert.Equal("", Errors(() => matcher.toEqual(1)));
 		Assert.Equal("Expected 3 not to equal 3", Errors(() => matcher.toEqual(3)).Trim());
 	}
+
+	[Fact]
+	public void StartingSpecsReportsNothing()
+	{
+		Assert.Equal("", Errors(() => new specs().Start()));
+	}
 }
