@@ -27,12 +27,12 @@ public class Matcher
 		{
 			if (RuntimeServices.EqualityOperator(_actual, expected))
 			{
-				Debug.LogError(RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.InvokeBinaryOperator("op_Addition", "Expected ", _actual), " not to equal "), expected));
+				Debug.LogError("Expected " + _actual + " not to equal " + expected);
 			}
 		}
 		else if (!RuntimeServices.EqualityOperator(_actual, expected))
 		{
-			Debug.LogError(RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.InvokeBinaryOperator("op_Addition", "Expected ", _actual), " to equal "), expected));
+			Debug.LogError("Expected " + _actual + " to equal " + expected);
 		}
 	}
 

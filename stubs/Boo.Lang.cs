@@ -35,18 +35,6 @@ namespace Boo.Lang.Runtime
 		}
 
 		/// <summary>
-		/// Only op_Addition with a string on either side is called; it joins the two as text.
-		/// </summary>
-		public static object InvokeBinaryOperator(string operatorName, object lhs, object rhs)
-		{
-			if (operatorName == "op_Addition" && (lhs is string || rhs is string))
-			{
-				return string.Concat(lhs, rhs);
-			}
-			throw new NotSupportedException(operatorName);
-		}
-
-		/// <summary>
 		/// Calls the delegate with the arguments and hands back its result (null for an Action).
 		/// </summary>
 		public static object InvokeCallable(object target, object[] args)
