@@ -11,19 +11,17 @@ public class Matcher
 {
 	public object _actual;
 
-	public object _negate;
+	public bool _negate;
 
 	public Matcher(object actual)
 	{
 		_actual = actual;
-		// Stored as an object and read with RuntimeServices.ToBool, so any truthy value would turn
-		// on negation.
 		_negate = false;
 	}
 
 	public virtual void toEqual(object expected)
 	{
-		if (RuntimeServices.ToBool(_negate))
+		if (_negate)
 		{
 			if (RuntimeServices.EqualityOperator(_actual, expected))
 			{

@@ -14,14 +14,6 @@ namespace Boo.Lang.Runtime
 	public static class RuntimeServices
 	{
 		/// <summary>
-		/// A bool is its own value, null is false and any other value true.
-		/// </summary>
-		public static bool ToBool(object value)
-		{
-			return value is bool b ? b : value != null;
-		}
-
-		/// <summary>
 		/// The == of two untyped values: numbers compare by value whatever their types, anything
 		/// else by Equals.
 		/// </summary>
